@@ -421,6 +421,8 @@ namespace IxriDor
                 {
                     // Scanning the same pack again only sets "*" again. Nothing is counted.
                     checkdata["CHECK"] = "*";
+                    // Mono's DataGrid does not repaint a changed cell by itself.
+                    DataGrid1.Refresh();
                 }
                 else
                 {

@@ -161,7 +161,7 @@ namespace IxriDor
             this.LblServer.ForeColor = System.Drawing.Color.DodgerBlue;
             this.LblServer.Location = new Point(36, 245);
             this.LblServer.Name = "LblServer";
-            this.LblServer.Size = new Size(73, 12);
+            this.LblServer.Size = new Size(73, 14);
             this.LblServer.Text = "Server";
             // 
             // LblUserID
