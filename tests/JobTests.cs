@@ -58,6 +58,8 @@ namespace IxriDor.Tests
             Form1.Main();
             timer.Dispose();
             Scanner.Dispose();
+            // Form1_Closed leaves the login dialog, so it is disposed here, not by a finalizer.
+            My.MyProject.Forms.InputUserForm.Dispose();
             Assert.True(steps.Count == 0 && clock.Elapsed.TotalSeconds < 10, steps.Count + " steps left; messages: " + string.Join(" | ", Messages));
         }
 
