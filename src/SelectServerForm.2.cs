@@ -23,7 +23,7 @@ namespace IxriDor
             // Form1_Load closes the wait dialog and resets the cursor once the user list is in.
             Cursor.Current = Cursors.WaitCursor;
             My.MyProject.Forms.WaitDialog.Show();
-            My.MyProject.Forms.WaitDialog.Refresh();
+            Application.DoEvents();
 
             this.DialogResult = DialogResult.OK;
         }
