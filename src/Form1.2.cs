@@ -336,8 +336,6 @@ namespace IxriDor
                         TbxDueDate.Text = dt.Rows[0]["DUE_DATE"].ToString();
                         TbxScheduleDate.Text = dt.Rows[0]["SCHEDULE_DATE"].ToString();
 
-                        result = true;
-
                         // ImportRow copies values by column name. Columns absent from the service
                         // data stay null.
                         DT_CheckingList.Clear();
@@ -345,6 +343,8 @@ namespace IxriDor
                         {
                             DT_CheckingList.ImportRow(dr);
                         }
+
+                        result = true;
 
                     }
                 }
@@ -386,13 +386,13 @@ namespace IxriDor
                 {
                     string[] arrayData;
                     arrayData = ScanData.Split(';');
-                    PackNo = arrayData[1];
+                    PackNo = arrayData.Length > 1 ? arrayData[1] : "";
                 }
                 else if (string.Compare(LabelType, "MC2D", false) == 0)
                 {
                     string[] arrayData;
                     arrayData = ScanData.Split(';');
-                    PackNo = arrayData[1];
+                    PackNo = arrayData.Length > 1 ? arrayData[1] : "";
 
                 }
                 else if (string.Compare(LabelType, "FG", false) == 0

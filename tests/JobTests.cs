@@ -230,8 +230,8 @@ namespace IxriDor.Tests
         public void UnknownLabelOrPack_SaysSo()
         {
             Run(SelectServer(Server), LogIn("U001"), Scan("EU2412002"), Scan("ABC123"), Answer(DialogResult.OK),
-                Scan("PACK2D;PK99999999;1"), Answer(DialogResult.OK), Close());
-            Assert.Equal(new[] { "ระบุชนิดเลเบลไม่ได้", "ไม่พบ Pack No.[PK99999999] นี้ในรายการ" }, Messages);
+                Scan("PACK2D;PK99999999;1"), Answer(DialogResult.OK), Scan("PACK2D"), Answer(DialogResult.OK), Scan("MAT2D"), Answer(DialogResult.OK), Close());
+            Assert.Equal(new[] { "ระบุชนิดเลเบลไม่ได้", "ไม่พบ Pack No.[PK99999999] นี้ในรายการ", "ไม่พบ Pack No.[] นี้ในรายการ", "ไม่พบ Pack No.[] นี้ในรายการ" }, Messages);
             Assert.False(Form.BtnSubmit.Enabled);
         }
 
