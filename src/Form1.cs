@@ -3,7 +3,6 @@ using System.Data;
 using System.Collections;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace IxriDor
 {
@@ -107,9 +106,7 @@ namespace IxriDor
         {
             try
             {
-                DataTable dt = new DataTable();
-
-                dt = WCFclient.GetUser();
+                DataTable dt = WCFclient.GetUser();
 
                 // An empty result leaves UserList empty. A failed call shows a message and also
                 // leaves it empty.
@@ -399,11 +396,9 @@ namespace IxriDor
                     | string.Compare(LabelType, "MC", false) == 0)
                 {
                     int HeadPosition;
-                    int TailPosition;
                     // MC labels drop the first 9 characters and FG labels the first 8. For
                     // example, FG "ABCDEFGH12345" gives "12345".
-                    HeadPosition = Conversions.ToInteger(Interaction.IIf(string.Compare(LabelType, "MC", false) == 0, 9, 8));
-                    TailPosition = Conversions.ToInteger(Interaction.IIf(string.Compare(LabelType, "MC", false) == 0, 5, 4));
+                    HeadPosition = string.Compare(LabelType, "MC", false) == 0 ? 9 : 8;
                     PackNo = ScanData.Substring(HeadPosition, ScanData.Length - HeadPosition);
                 }
                 else
