@@ -18,7 +18,7 @@ namespace IxriDor.Tests
     /// loopback port, with scans as lines on its standard input. A timer on the program's thread
     /// takes the steps in turn, each once the form on top lets it.
     /// </summary>
-    public class JobTests
+    public class Form1Tests
     {
         static readonly string Server = StartService();
         readonly List<string> Messages = new List<string>();
@@ -137,7 +137,7 @@ namespace IxriDor.Tests
         }
 
         [Fact]
-        public void Job1_TheChosenServerIsAsked()
+        public void TheChosenServerIsAsked()
         {
             string offered = null;
             Run(On<SelectServerForm>(f => { offered = f.TbxServer.Text; f.TbxServer.Text = Server; f.BtnOK.PerformClick(); }),
@@ -159,7 +159,7 @@ namespace IxriDor.Tests
         }
 
         [Fact]
-        public void Job2_OnlyAListedUserLogsIn()
+        public void OnlyAListedUserLogsIn()
         {
             string title = null;
             bool scanning = false;
@@ -183,7 +183,7 @@ namespace IxriDor.Tests
         }
 
         [Fact]
-        public void Job3_AnEyeUpNoLoadsItsList()
+        public void AnEyeUpNoLoadsItsList()
         {
             Run(SelectServer(Server), LogIn("U001"), Enter(" EU2412001 "), Close());
             Assert.Equal("EU2412001", Form.TbxEyeUpNo.Text);
@@ -205,7 +205,7 @@ namespace IxriDor.Tests
         }
 
         [Fact]
-        public void Job4_ScannedLabelsTickTheirPacks()
+        public void ScannedLabelsTickTheirPacks()
         {
             Run(SelectServer(Server), LogIn("U001"), Scan("EU2412001"),
                 Scan("PACK2D;PK24120001;1;5230"), Scan("FG241216PK24120002"), Scan("MAT-2412-M24120005"),
@@ -236,7 +236,7 @@ namespace IxriDor.Tests
         }
 
         [Fact]
-        public void Job5_SubmitSendsTheTicksAndTheChecker()
+        public void SubmitSendsTheTicksAndTheChecker()
         {
             var stdout = Console.Out;
             var output = new StringWriter();
@@ -267,7 +267,7 @@ namespace IxriDor.Tests
         }
 
         [Fact]
-        public void Job6_ClearAsksThenEmptiesTheScreen()
+        public void ClearAsksThenEmptiesTheScreen()
         {
             int kept = 0;
             string cleared = null;
@@ -284,7 +284,7 @@ namespace IxriDor.Tests
         }
 
         [Fact]
-        public void Job7_ClosingTurnsTheScannerOffAndEnds()
+        public void ClosingTurnsTheScannerOffAndEnds()
         {
             SelectServerForm select = null;
             Run(On<SelectServerForm>(f => { select = f; f.TbxServer.Text = Server; f.BtnOK.PerformClick(); }), LogIn("U001"), Close());
